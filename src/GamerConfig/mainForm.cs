@@ -36,7 +36,7 @@ namespace GamerConfig {
         }
 
         private void getPortNames(object sender, EventArgs e) {
-            if (PortNames().Length > 0) {
+            if (PortNames().Length > 1) {
                 ports.DataSource = PortNames();
             }
             else {
