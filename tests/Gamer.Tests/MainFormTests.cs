@@ -24,20 +24,9 @@ namespace Gamer.Tests {
             return Ui.Get<Panel>(form, "sec_color").Enabled && Ui.Get<Panel>(form, "sec_power").Enabled;
         }
 
-        private static object[] Held() {
-            GamerModel held = Handler.getGamerStatus();
-            return new object[] { held.effect, held.speed, held.red, held.green, held.blue };
-        }
-
         [Fact]
         public void ProgramOpensTheBorderlessWindowWithTheTrayIconAndFecharEndsIt() {
-            var program = new Thread(() => typeof(mainForm).Assembly.EntryPoint.Invoke(null, null));
-            program.Start();
-            mainForm form = null;
-            for (int i = 0; i < 100 && form == null; i++) {
-                Thread.Sleep(100);
-                form = Application.OpenForms.OfType<mainForm>().FirstOrDefault();
-            }
+            mainForm form = Ui.Run<mainForm>(out Thread program);
 
             var shown = (bool[])form.Invoke(new Func<bool[]>(() => new[] {
                 form.Visible, form.FormBorderStyle == FormBorderStyle.None, Ui.Get<NotifyIcon>(form, "Tray_Icon").Visible }));
@@ -155,7 +144,7 @@ namespace Gamer.Tests {
 
                 Ui.Call(form, "btn_send_Click");
 
-                Assert.Equal(new object[] { 4, 7, 50m, 0m, 100m }, Held());
+                Assert.Equal(new object[] { 4, 7, 50m, 0m, 100m }, NobreakFixture.Held(Handler));
                 Assert.Equal("Configurações enviadas para o Nobreak", Ui.Balloon().text);
             }
         }
@@ -164,13 +153,13 @@ namespace Gamer.Tests {
         public void SendWithoutAnAnimationSendsNothing() {
             using (mainForm form = Open()) {
                 Choose(form, NobreakFixture.Port);
-                object[] before = Held();
+                object[] before = NobreakFixture.Held(Handler);
                 Ui.Get<NumericUpDown>(form, "value_r").Value = 0;
 
                 Ui.Call(form, "btn_send_Click");
 
                 Assert.Equal("Erro no Envio", Ui.Balloon().title);
-                Assert.Equal(before, Held());
+                Assert.Equal(before, NobreakFixture.Held(Handler));
             }
         }
 

@@ -28,6 +28,12 @@ namespace Gamer.Tests {
             }
         }
 
+        /// <summary>The lighting that the stand-in holds: effect, speed, red, green, blue.</summary>
+        public static object[] Held(SerialPortHandler handler) {
+            GamerModel held = handler.getGamerStatus();
+            return new object[] { held.effect, held.speed, held.red, held.green, held.blue };
+        }
+
         private static string Root() {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "Gamer.sln"))) {

@@ -14,10 +14,8 @@ namespace Gamer.Tests {
             var handler = Handler(NobreakFixture.Port);
             try {
                 handler.sendGamerConfig(new GamerModel { effect = 6, speed = 9, red = 50.196m, green = 0, blue = 100 });
-                GamerModel status = handler.getGamerStatus();
 
-                Assert.Equal(new object[] { 6, 9, 50m, 0m, 100m },
-                    new object[] { status.effect, status.speed, status.red, status.green, status.blue });
+                Assert.Equal(new object[] { 6, 9, 50m, 0m, 100m }, NobreakFixture.Held(handler));
             } finally {
                 handler.Close();
             }

@@ -21,6 +21,21 @@ namespace Gamer.Tests {
             owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { null, e ?? EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Runs the program that TForm belongs to on a thread of its own, as its Program starts it,
+        /// and returns its form once open.
+        /// </summary>
+        public static TForm Run<TForm>(out Thread program) where TForm : Form {
+            program = new Thread(() => typeof(TForm).Assembly.EntryPoint.Invoke(null, null));
+            program.Start();
+            TForm form = null;
+            for (int i = 0; i < 100 && form == null; i++) {
+                Thread.Sleep(100);
+                form = Application.OpenForms.OfType<TForm>().FirstOrDefault();
+            }
+            return form;
+        }
+
         public static void Pump(int milliseconds) {
             DateTime until = DateTime.Now.AddMilliseconds(milliseconds);
             do {
@@ -49,6 +64,17 @@ namespace Gamer.Tests {
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>Runs open, which must show a message box, and returns the box's text.</summary>
+        public static string Message(Action open) {
+            string text = null;
+            Answer(box => {
+                text = Get<string>(box, "msgbox_text");
+                box.Close();
+            });
+            open();
+            return text;
         }
     }
 }
