@@ -24,15 +24,15 @@ namespace Gamer.Tests {
             Ui.Get<Button>(form, button).PerformClick();
         }
 
+        private static readonly string[] BoxNames = { "numBoxRed", "numBoxGreen", "numBoxBlue", "numBoxSpeed", "numBoxEffect" };
+
         private static decimal[] Boxes(Main_Form form) {
-            return new[] { "numBoxRed", "numBoxGreen", "numBoxBlue", "numBoxSpeed", "numBoxEffect" }
-                .Select(box => Ui.Get<NumericUpDown>(form, box).Value).ToArray();
+            return BoxNames.Select(box => Ui.Get<NumericUpDown>(form, box).Value).ToArray();
         }
 
         private static void Fill(Main_Form form, params decimal[] values) {
-            string[] boxes = { "numBoxRed", "numBoxGreen", "numBoxBlue", "numBoxSpeed", "numBoxEffect" };
             for (int i = 0; i < values.Length; i++) {
-                Ui.Get<NumericUpDown>(form, boxes[i]).Value = values[i];
+                Ui.Get<NumericUpDown>(form, BoxNames[i]).Value = values[i];
             }
         }
 
