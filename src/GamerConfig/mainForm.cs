@@ -185,6 +185,7 @@ namespace GamerConfig {
         }
 
         private void Tray_Close_Button_Click(object sender, EventArgs e) {
+            Tray_Icon.Visible = false;
             Application.Exit();
         }
 

@@ -41,6 +41,7 @@ namespace WinFormsApp2
         /// </summary>
         private void Tray_Button_Close_Click(object sender, EventArgs e)
         {
+            Tray_Icon.Visible = false;
             Application.Exit();
         }
 

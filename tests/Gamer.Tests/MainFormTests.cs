@@ -34,6 +34,7 @@ namespace Gamer.Tests {
 
             form.Invoke(new Action(() => Ui.Get<ToolStripMenuItem>(form, "tray_menu_close").PerformClick()));
             Assert.True(program.Join(10000));
+            Assert.False(Ui.Get<NotifyIcon>(form, "Tray_Icon").Visible);
         }
 
         [Fact]

@@ -48,6 +48,7 @@ namespace Gamer.Tests {
 
             form.Invoke(new Action(() => Ui.Get<ToolStripMenuItem>(form, "Tray_Button_Close").PerformClick()));
             Assert.True(program.Join(10000));
+            Assert.False(Ui.Get<NotifyIcon>(form, "Tray_Icon").Visible);
         }
 
         [Fact]
