@@ -79,14 +79,22 @@ namespace Gamer {
         /// tag and the given number of fields.
         /// </summary>
         private string[] Exchange(string request, int fields) {
-            if (!port.IsOpen) {
-                port.Open();
+            string line;
+            try {
+                if (!port.IsOpen) {
+                    port.Open();
+                }
+                // Drops a late reply to an earlier request that timed out.
+                port.DiscardInBuffer();
+                port.WriteLine(request);
+                line = port.ReadLine();
+            } catch {
+                // A port that failed, such as a nobreak unplugged, opens again on the next exchange.
+                Close();
+                throw;
             }
-            // Drops a late reply to an earlier request that timed out.
-            port.DiscardInBuffer();
-            port.WriteLine(request);
 
-            string[] reply = port.ReadLine().Trim().Split(';');
+            string[] reply = line.Trim().Split(';');
             if (reply[0] != request.Split(';')[0] || reply.Length != fields) {
                 throw new IOException("Resposta inesperada do Nobreak: " + string.Join(";", reply));
             }

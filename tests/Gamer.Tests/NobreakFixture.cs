@@ -15,17 +15,28 @@ namespace Gamer.Tests {
         private readonly List<Process> processes = new List<Process>();
 
         public NobreakFixture() {
-            string start = Path.Combine(Root(), "stubs", "nobreak", "start");
-            Run(start, $"{Port} --charge {Charge} --power {Power} --effect 1 --speed 3 --red 40 --green 20 --blue 100", Port);
-            Run(start, $"{OtherPort} --charge {OtherCharge} --power {OtherPower}", OtherPort);
-            Run("socat", $"-u pty,raw,echo=0,link={SilentPort} OPEN:/dev/null", SilentPort);
+            processes.Add(Start(Port, $"--charge {Charge} --power {Power} --effect 1 --speed 3 --red 40 --green 20 --blue 100"));
+            processes.Add(Start(OtherPort, $"--charge {OtherCharge} --power {OtherPower}"));
+            processes.Add(Run("socat", $"-u pty,raw,echo=0,link={SilentPort} OPEN:/dev/null", SilentPort));
         }
 
-        private void Run(string program, string arguments, string port) {
-            processes.Add(Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false }));
+        /// <summary>Starts the stand-in at port with the given options and waits for the port.</summary>
+        public static Process Start(string port, string options) {
+            return Run(Path.Combine(Root(), "stubs", "nobreak", "start"), port + " " + options, port);
+        }
+
+        private static Process Run(string program, string arguments, string port) {
+            Process process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(port); i++) {
                 Thread.Sleep(100);
             }
+            return process;
+        }
+
+        public static void Stop(Process process) {
+            // socat removes its link on SIGTERM, which Process.Kill would not give it time to.
+            Process.Start("kill", process.Id.ToString()).WaitForExit();
+            process.WaitForExit(5000);
         }
 
         /// <summary>The lighting that the stand-in holds: effect, speed, red, green, blue.</summary>
@@ -44,9 +55,7 @@ namespace Gamer.Tests {
 
         public void Dispose() {
             foreach (Process process in processes) {
-                // socat removes its link on SIGTERM, which Process.Kill would not give it time to.
-                Process.Start("kill", process.Id.ToString()).WaitForExit();
-                process.WaitForExit(5000);
+                Stop(process);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO.Ports;
 using Xunit;
 
@@ -41,6 +42,24 @@ namespace Gamer.Tests {
                 Assert.InRange(watch.ElapsedMilliseconds, 0, 3000);
             } finally {
                 handler.Close();
+            }
+        }
+
+        [Fact]
+        public void AfterTheNobreakComesBackTheNextReadOpensThePortAgain() {
+            const string port = "/dev/ttyUSB6";
+            var handler = Handler(port);
+            Process nobreak = NobreakFixture.Start(port, "--charge 40");
+            try {
+                Assert.Equal(40, handler.getST1Package().estimated_charge);
+                NobreakFixture.Stop(nobreak);
+                Assert.ThrowsAny<Exception>(() => handler.getST1Package());
+
+                nobreak = NobreakFixture.Start(port, "--charge 60");
+                Assert.Equal(60, handler.getST1Package().estimated_charge);
+            } finally {
+                handler.Close();
+                NobreakFixture.Stop(nobreak);
             }
         }
 
