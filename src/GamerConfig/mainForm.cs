@@ -67,9 +67,9 @@ namespace GamerConfig {
 
                 // Converts device percent to a 0–255 control value, e.g. 50 * 2.55 = 127.5, which
                 // rounds to even: 128. A result above 255 throws and lands in the catch.
-                this.value_r.Value = Convert.ToInt32((int)gamerModel.red * 2.55);
-                this.value_g.Value = Convert.ToInt32((int)gamerModel.green * 2.55);
-                this.value_b.Value = Convert.ToInt32((int)gamerModel.blue * 2.55);
+                this.value_r.Value = Convert.ToInt32((int)gamerModel.red * 2.55m);
+                this.value_g.Value = Convert.ToInt32((int)gamerModel.green * 2.55m);
+                this.value_b.Value = Convert.ToInt32((int)gamerModel.blue * 2.55m);
                 // Must be within 1–10, the control's range, or the setter throws.
                 this.value_speed.Value = gamerModel.speed;
 

@@ -51,11 +51,11 @@ namespace Gamer.Tests {
         public void ChoosingThePortReadsLightingAndPowerAndEnablesTheSections() {
             using (mainForm form = Open()) {
                 Handler.PortName = NobreakFixture.Port;
-                Handler.sendGamerConfig(new GamerModel { effect = 1, speed = 3, red = 40, green = 20, blue = 100 });
+                Handler.sendGamerConfig(new GamerModel { effect = 1, speed = 3, red = 50, green = 20, blue = 100 });
 
                 Choose(form, NobreakFixture.Port);
 
-                Assert.Equal(new decimal[] { 102, 51, 255, 3 },
+                Assert.Equal(new decimal[] { 128, 51, 255, 3 },
                     new[] { "value_r", "value_g", "value_b", "value_speed" }.Select(box => Ui.Get<NumericUpDown>(form, box).Value));
                 Assert.True(SectionsEnabled(form));
                 Assert.Equal(NobreakFixture.Power + "W", Ui.Get<Label>(form, "value_power").Text);
