@@ -23,17 +23,22 @@ namespace Gamer.Tests {
 
         /// <summary>
         /// Runs the program that TForm belongs to on a thread of its own, as its Program starts it,
-        /// and returns its form once open.
+        /// and returns its form once the program's message loop is running.
         /// </summary>
         public static TForm Run<TForm>(out Thread program) where TForm : Form {
-            program = new Thread(() => typeof(TForm).Assembly.EntryPoint.Invoke(null, null));
+            var looping = new ManualResetEventSlim();
+            EventHandler idle = null;
+            idle = (sender, e) => {
+                Application.Idle -= idle;
+                looping.Set();
+            };
+            program = new Thread(() => {
+                Application.Idle += idle;
+                typeof(TForm).Assembly.EntryPoint.Invoke(null, null);
+            });
             program.Start();
-            TForm form = null;
-            for (int i = 0; i < 100 && form == null; i++) {
-                Thread.Sleep(100);
-                form = Application.OpenForms.OfType<TForm>().FirstOrDefault();
-            }
-            return form;
+            looping.Wait(10000);
+            return Application.OpenForms.OfType<TForm>().FirstOrDefault();
         }
 
         public static void Pump(int milliseconds) {
