@@ -136,7 +136,7 @@ namespace GamerConfig {
             // Takes the number before the dash, e.g. "4 - Fade In Fade Out Alter." gives 4.
             int effect = Convert.ToInt32(this.value_effect.SelectedItem.ToString().Split('-')[0].Trim());
 
-            if(this.ports.Text == "")
+            if(String.IsNullOrWhiteSpace(this.ports.Text))
             {
                 Icon_Notify("Erro de Comunicação", "Selecione a Porta Serial do seu Nobreak");
                 return;
@@ -194,14 +194,13 @@ namespace GamerConfig {
         /// this method again so the circle survives repaints.
         /// </summary>
         private void value_rgb_ValueChanged(object sender, EventArgs e) {
-            Graphics g = this.color_circle.CreateGraphics();
-
+            using (Graphics g = this.color_circle.CreateGraphics())
             // The designer caps each value at 255, which keeps FromArgb within its 0–255 range.
-            Brush brush = new SolidBrush(Color.FromArgb(Convert.ToInt32(this.value_r.Value), Convert.ToInt32(this.value_g.Value), Convert.ToInt32(this.value_b.Value)));
-            
-            g.SmoothingMode = SmoothingMode.AntiAlias;
+            using (Brush brush = new SolidBrush(Color.FromArgb(Convert.ToInt32(this.value_r.Value), Convert.ToInt32(this.value_g.Value), Convert.ToInt32(this.value_b.Value)))) {
+                g.SmoothingMode = SmoothingMode.AntiAlias;
 
-            g.FillEllipse(brush, 0, 0, 18, 18);
+                g.FillEllipse(brush, 0, 0, 18, 18);
+            }
         }
 
         private void btn_send_MouseEnter(object sender, EventArgs e) {
