@@ -145,7 +145,7 @@ namespace GamerConfig {
             this.ports.Name = "ports";
             this.ports.Size = new System.Drawing.Size(124, 23);
             this.ports.TabIndex = 18;
-            this.ports.SelectedIndexChanged += new System.EventHandler(this.ports_TextChanged);
+            this.ports.SelectedIndexChanged += new System.EventHandler(this.ports_SelectedIndexChanged);
             // 
             // btn_refreshPort
             // 

@@ -59,7 +59,7 @@ namespace GamerConfig {
         /// Selecting a port reads the device's current lighting into the controls. Any failure
         /// closes the port and disables both sections until another port is chosen.
         /// </summary>
-        private void ports_TextChanged(object sender, EventArgs e) {
+        private void ports_SelectedIndexChanged(object sender, EventArgs e) {
             try {
                 portHandler.PortName = this.ports.Text;
 

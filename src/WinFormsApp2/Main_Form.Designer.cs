@@ -145,7 +145,7 @@ namespace WinFormsApp2
             resources.ApplyResources(this.comboBox_Ports, "comboBox_Ports");
             this.comboBox_Ports.FormattingEnabled = true;
             this.comboBox_Ports.Name = "comboBox_Ports";
-            this.comboBox_Ports.SelectedIndexChanged += new System.EventHandler(this.comboBox_Ports_TextChanged);
+            this.comboBox_Ports.SelectedIndexChanged += new System.EventHandler(this.comboBox_Ports_SelectedIndexChanged);
             // 
             // label6
             // 

@@ -114,7 +114,7 @@ namespace WinFormsApp2
             MessageBox.Show($"Configuração atual do Nobreak carregada");
         }
 
-        private void comboBox_Ports_TextChanged(object sender, EventArgs e)
+        private void comboBox_Ports_SelectedIndexChanged(object sender, EventArgs e)
         {
             portHandler.PortName = comboBox_Ports.Text;
         }
