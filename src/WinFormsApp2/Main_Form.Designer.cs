@@ -231,13 +231,13 @@ namespace WinFormsApp2
             resources.ApplyResources(this.Main_Form_Button_Power_Refresh, "Main_Form_Button_Power_Refresh");
             this.Main_Form_Button_Power_Refresh.Name = "Main_Form_Button_Power_Refresh";
             this.Main_Form_Button_Power_Refresh.UseVisualStyleBackColor = true;
-            this.Main_Form_Button_Power_Refresh.Click += new System.EventHandler(this.button1_Click);
+            this.Main_Form_Button_Power_Refresh.Click += new System.EventHandler(this.Main_Form_Button_Power_Refresh_Click);
             // 
             // timer1
             // 
             this.timer1.Enabled = true;
             this.timer1.Interval = 5000;
-            this.timer1.Tick += new System.EventHandler(this.button1_Click);
+            this.timer1.Tick += new System.EventHandler(this.Main_Form_Button_Power_Refresh_Click);
             // 
             // label_Battery
             // 

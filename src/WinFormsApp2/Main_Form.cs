@@ -134,7 +134,7 @@ namespace WinFormsApp2
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void Main_Form_Button_Power_Refresh_Click(object sender, EventArgs e)
         {
             // Serves both the power button and the 5-second timer tick. Any read failure stops the
             // timer, so polling resumes only after a manual click.
