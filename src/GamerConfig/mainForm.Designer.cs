@@ -430,7 +430,7 @@ namespace GamerConfig {
             this.color_circle.Size = new System.Drawing.Size(20, 20);
             this.color_circle.TabIndex = 16;
             this.color_circle.Click += new System.EventHandler(this.color_circle_Click);
-            this.color_circle.Paint += new System.Windows.Forms.PaintEventHandler(this.Form_RGB_Color_Paint);
+            this.color_circle.Paint += new System.Windows.Forms.PaintEventHandler(this.color_circle_Paint);
             // 
             // panel9
             // 

@@ -31,7 +31,7 @@ namespace GamerConfig {
             Tray_Icon.Visible = true;
         }
 
-        private void Form_RGB_Color_Paint(object sender, PaintEventArgs e) {
+        private void color_circle_Paint(object sender, PaintEventArgs e) {
             value_rgb_ValueChanged(sender, e);
         }
 
